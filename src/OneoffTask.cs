@@ -249,6 +249,25 @@ namespace Android.Gms.Gcm {
 				return cb_setExecutionWindow_JJ;
 			}
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.gcm']/class[@name='OneoffTask.Builder']/method[@name='setExecutionWindow' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='long']]"
+			[Register ("setExecutionWindow", "(JJ)Lcom/google/android/gms/gcm/OneoffTask$Builder;", "GetSetExecutionWindow_JJHandler")]
+			public virtual unsafe global::Android.Gms.Gcm.OneoffTask.Builder SetExecutionWindow (long windowStartDelaySeconds, long windowEndDelaySeconds)
+			{
+				if (id_setExecutionWindow_JJ == IntPtr.Zero)
+					id_setExecutionWindow_JJ = JNIEnv.GetMethodID (class_ref, "setExecutionWindow", "(JJ)Lcom/google/android/gms/gcm/OneoffTask$Builder;");
+				try {
+					JValue[] __args = new JValue [2];
+					__args [0] = new JValue (windowStartDelaySeconds);
+					__args [1] = new JValue (windowEndDelaySeconds);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setExecutionWindow_JJ, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExecutionWindow", "(JJ)Lcom/google/android/gms/gcm/OneoffTask$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static Delegate cb_setExtras_Landroid_os_Bundle_;
 			static IntPtr id_setExtras_Landroid_os_Bundle_;
 			static IntPtr n_SetExtras_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_extras)
@@ -267,6 +286,24 @@ namespace Android.Gms.Gcm {
 				return cb_setExtras_Landroid_os_Bundle_;
 			}
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.gcm']/class[@name='OneoffTask.Builder']/method[@name='setExtras' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
+			[Register ("setExtras", "(Landroid/os/Bundle;)Lcom/google/android/gms/gcm/OneoffTask$Builder;", "GetSetExtras_Landroid_os_Bundle_Handler")]
+			public virtual unsafe global::Android.Gms.Gcm.OneoffTask.Builder SetExtras (global::Android.OS.Bundle extras)
+			{
+				if (id_setExtras_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_setExtras_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "setExtras", "(Landroid/os/Bundle;)Lcom/google/android/gms/gcm/OneoffTask$Builder;");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (extras);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setExtras_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtras", "(Landroid/os/Bundle;)Lcom/google/android/gms/gcm/OneoffTask$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static Delegate cb_setPersisted_Z;
 			static IntPtr id_setPersisted_Z;
 			static IntPtr n_SetPersisted_Z (IntPtr jnienv, IntPtr native__this, bool isPersisted)
@@ -279,6 +316,24 @@ namespace Android.Gms.Gcm {
 				if (cb_setPersisted_Z == null)
 					cb_setPersisted_Z = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool, IntPtr>) n_SetPersisted_Z);
 				return cb_setPersisted_Z;
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.gcm']/class[@name='OneoffTask.Builder']/method[@name='setPersisted' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setPersisted", "(Z)Lcom/google/android/gms/gcm/OneoffTask$Builder;", "GetSetPersisted_ZHandler")]
+			public virtual unsafe global::Android.Gms.Gcm.OneoffTask.Builder SetPersisted (bool isPersisted)
+			{
+				if (id_setPersisted_Z == IntPtr.Zero)
+					id_setPersisted_Z = JNIEnv.GetMethodID (class_ref, "setPersisted", "(Z)Lcom/google/android/gms/gcm/OneoffTask$Builder;");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (isPersisted);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setPersisted_Z, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPersisted", "(Z)Lcom/google/android/gms/gcm/OneoffTask$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
 			}
 
 			static Delegate cb_setRequiredNetwork_I;
@@ -295,6 +350,24 @@ namespace Android.Gms.Gcm {
 				return cb_setRequiredNetwork_I;
 			}
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.gcm']/class[@name='OneoffTask.Builder']/method[@name='setRequiredNetwork' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setRequiredNetwork", "(I)Lcom/google/android/gms/gcm/OneoffTask$Builder;", "GetSetRequiredNetwork_IHandler")]
+			public virtual unsafe global::Android.Gms.Gcm.OneoffTask.Builder SetRequiredNetwork (int requiredNetworkState)
+			{
+				if (id_setRequiredNetwork_I == IntPtr.Zero)
+					id_setRequiredNetwork_I = JNIEnv.GetMethodID (class_ref, "setRequiredNetwork", "(I)Lcom/google/android/gms/gcm/OneoffTask$Builder;");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (requiredNetworkState);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setRequiredNetwork_I, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRequiredNetwork", "(I)Lcom/google/android/gms/gcm/OneoffTask$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static Delegate cb_setRequiresCharging_Z;
 			static IntPtr id_setRequiresCharging_Z;
 			static IntPtr n_SetRequiresCharging_Z (IntPtr jnienv, IntPtr native__this, bool requiresCharging)
@@ -307,6 +380,24 @@ namespace Android.Gms.Gcm {
 				if (cb_setRequiresCharging_Z == null)
 					cb_setRequiresCharging_Z = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool, IntPtr>) n_SetRequiresCharging_Z);
 				return cb_setRequiresCharging_Z;
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.gcm']/class[@name='OneoffTask.Builder']/method[@name='setRequiresCharging' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setRequiresCharging", "(Z)Lcom/google/android/gms/gcm/OneoffTask$Builder;", "GetSetRequiresCharging_ZHandler")]
+			public virtual unsafe global::Android.Gms.Gcm.OneoffTask.Builder SetRequiresCharging (bool requiresCharging)
+			{
+				if (id_setRequiresCharging_Z == IntPtr.Zero)
+					id_setRequiresCharging_Z = JNIEnv.GetMethodID (class_ref, "setRequiresCharging", "(Z)Lcom/google/android/gms/gcm/OneoffTask$Builder;");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (requiresCharging);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setRequiresCharging_Z, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRequiresCharging", "(Z)Lcom/google/android/gms/gcm/OneoffTask$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
 			}
 
 			static Delegate cb_setService_Ljava_lang_Class_;
@@ -327,6 +418,24 @@ namespace Android.Gms.Gcm {
 				return cb_setService_Ljava_lang_Class_;
 			}
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.gcm']/class[@name='OneoffTask.Builder']/method[@name='setService' and count(parameter)=1 and parameter[1][@type='java.lang.Class']]"
+			[Register ("setService", "(Ljava/lang/Class;)Lcom/google/android/gms/gcm/OneoffTask$Builder;", "GetSetService_Ljava_lang_Class_Handler")]
+			public virtual unsafe global::Android.Gms.Gcm.OneoffTask.Builder SetService (global::Java.Lang.Class gcmTaskService)
+			{
+				if (id_setService_Ljava_lang_Class_ == IntPtr.Zero)
+					id_setService_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "setService", "(Ljava/lang/Class;)Lcom/google/android/gms/gcm/OneoffTask$Builder;");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (gcmTaskService);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setService_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setService", "(Ljava/lang/Class;)Lcom/google/android/gms/gcm/OneoffTask$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static Delegate cb_setTag_Ljava_lang_String_;
 			static IntPtr id_setTag_Ljava_lang_String_;
 			static IntPtr n_SetTag_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tag)
@@ -345,6 +454,26 @@ namespace Android.Gms.Gcm {
 				return cb_setTag_Ljava_lang_String_;
 			}
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.gcm']/class[@name='OneoffTask.Builder']/method[@name='setTag' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setTag", "(Ljava/lang/String;)Lcom/google/android/gms/gcm/OneoffTask$Builder;", "GetSetTag_Ljava_lang_String_Handler")]
+			public virtual unsafe global::Android.Gms.Gcm.OneoffTask.Builder SetTag (string tag)
+			{
+				if (id_setTag_Ljava_lang_String_ == IntPtr.Zero)
+					id_setTag_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTag", "(Ljava/lang/String;)Lcom/google/android/gms/gcm/OneoffTask$Builder;");
+				IntPtr native_tag = JNIEnv.NewString (tag);
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (native_tag);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setTag_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTag", "(Ljava/lang/String;)Lcom/google/android/gms/gcm/OneoffTask$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_tag);
+				}
+			}
+
 			static Delegate cb_setUpdateCurrent_Z;
 			static IntPtr id_setUpdateCurrent_Z;
 			static IntPtr n_SetUpdateCurrent_Z (IntPtr jnienv, IntPtr native__this, bool updateCurrent)
@@ -357,6 +486,24 @@ namespace Android.Gms.Gcm {
 				if (cb_setUpdateCurrent_Z == null)
 					cb_setUpdateCurrent_Z = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool, IntPtr>) n_SetUpdateCurrent_Z);
 				return cb_setUpdateCurrent_Z;
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.gcm']/class[@name='OneoffTask.Builder']/method[@name='setUpdateCurrent' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setUpdateCurrent", "(Z)Lcom/google/android/gms/gcm/OneoffTask$Builder;", "GetSetUpdateCurrent_ZHandler")]
+			public virtual unsafe global::Android.Gms.Gcm.OneoffTask.Builder SetUpdateCurrent (bool updateCurrent)
+			{
+				if (id_setUpdateCurrent_Z == IntPtr.Zero)
+					id_setUpdateCurrent_Z = JNIEnv.GetMethodID (class_ref, "setUpdateCurrent", "(Z)Lcom/google/android/gms/gcm/OneoffTask$Builder;");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (updateCurrent);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setUpdateCurrent_Z, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Gcm.OneoffTask.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUpdateCurrent", "(Z)Lcom/google/android/gms/gcm/OneoffTask$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
 			}
 
 
