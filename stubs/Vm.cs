@@ -17,7 +17,7 @@ namespace Android.Runtime {
 	public class JClass : JObject {
 		public string Name;
 		public JClass Super;
-		// Java methods, by name and signature.
+		// By name and signature: Java methods, and for a managed type the handlers of its overrides.
 		public readonly Dictionary<string, Delegate> Methods = new ();
 	}
 
@@ -106,17 +106,43 @@ namespace Android.Runtime {
 			var c = jclass == IntPtr.Zero ? self.Class : (JClass) Deref (jclass);
 			while (!c.Methods.ContainsKey (key))
 				c = c.Super;
-			return ((JavaMethod) c.Methods [key]) (self, args);
+			if (c.Methods [key] is JavaMethod java)
+				return java (self, args);
+
+			// A managed override's handler takes (jnienv, this, the arguments) and gives an object
+			// back as a local reference.
+			var handler = c.Methods [key];
+			var parameters = handler.Method.GetParameters ();
+			var values = new object [parameters.Length];
+			values [0] = IntPtr.Zero;
+			values [1] = obj;
+			for (int i = 2; i < parameters.Length; i++) {
+				var t = parameters [i].ParameterType;
+				var a = args [i - 2];
+				values [i] = t == typeof (long) ? a.j : t == typeof (int) ? a.i : t == typeof (bool) ? a.z : (object) a.l;
+			}
+			var result = handler.DynamicInvoke (values);
+			return result is IntPtr local ? Take (local, JniHandleOwnership.TransferLocalRef) : result;
 		}
 
 		// The Java class of a managed type: a bound type's own, else one made for it under its base
-		// type's class.
+		// type's class, holding the handlers of the bound methods that it overrides.
 		internal static JClass ClassFor (Type type)
 		{
 			var name = type.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? type.FullName.Replace ('.', '/');
 			if (Classes.TryGetValue (name, out var c))
 				return c;
 			c = Define (name, ClassFor (type.BaseType));
+			const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+			for (var t = type.BaseType; t != null; t = t.BaseType)
+				foreach (var bound in t.GetMethods (all | BindingFlags.DeclaredOnly)) {
+					var r = bound.GetCustomAttribute<RegisterAttribute> ();
+					if (r?.Connector is not { Length: > 0 })
+						continue;
+					var impl = type.GetMethod (bound.Name, all, bound.GetParameters ().Select (p => p.ParameterType).ToArray ());
+					if (impl.DeclaringType != t && impl.GetBaseDefinition () == bound.GetBaseDefinition ())
+						c.Methods [r.Name + r.Signature] = (Delegate) t.GetMethod (r.Connector, BindingFlags.Static | BindingFlags.NonPublic).Invoke (null, null);
+				}
 			return c;
 		}
 

@@ -50,4 +50,29 @@ public class OneoffTaskTests {
 		Assert.NotNull (creator);
 		Assert.Same (creator, OneoffTask.Creator);
 	}
+
+	class TagBuilder : OneoffTask.Builder {
+		public int Calls;
+
+		public override OneoffTask.Builder SetTag (string tag)
+		{
+			Calls++;
+			return base.SetTag (tag + "!");
+		}
+	}
+
+	[Fact]
+	public void JavaCallsReachTheOverrideAndItsBaseCallReachesJava ()
+	{
+		IntPtr cls = IntPtr.Zero;
+		JNIEnv.FindClass ("com/google/android/gms/gcm/OneoffTask$Builder", ref cls);
+		var builder = new TagBuilder ();
+		var tag = JNIEnv.NewString ("sync");
+		JNIEnv.CallObjectMethod (builder.Handle, JNIEnv.GetMethodID (cls, "setTag", "(Ljava/lang/String;)Lcom/google/android/gms/gcm/OneoffTask$Builder;"), new JValue (tag));
+		var task = JNIEnv.CallObjectMethod (builder.Handle, JNIEnv.GetMethodID (cls, "build", "()Lcom/google/android/gms/gcm/OneoffTask;"));
+
+		Assert.Equal (1, builder.Calls);
+		Assert.Equal ("sync!", ((JObject) Vm.Deref (task)).Fields ["tag"]);
+		Assert.Same (Vm.Deref (cls), ((JObject) Vm.Deref (new OneoffTask.Builder ().Handle)).Class);
+	}
 }
