@@ -276,8 +276,7 @@ namespace Android.Gms.Gcm {
 				// The extras reference belongs to the Java caller, so it is wrapped without taking
 				// ownership.
 				global::Android.OS.Bundle extras = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_extras, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetExtras (extras));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetExtras (extras));
 			}
 			private static Delegate GetSetExtras_Landroid_os_Bundle_Handler ()
 			{
@@ -408,8 +407,7 @@ namespace Android.Gms.Gcm {
 				// The class reference stays owned by the Java caller; only the managed wrapper is
 				// obtained here.
 				global::Java.Lang.Class gcmTaskService = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_gcmTaskService, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetService (gcmTaskService));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetService (gcmTaskService));
 			}
 			private static Delegate GetSetService_Ljava_lang_Class_Handler ()
 			{
@@ -444,8 +442,7 @@ namespace Android.Gms.Gcm {
 				// The Java string is copied into a managed string; the jstring reference stays
 				// with the caller.
 				string tag = JNIEnv.GetString (native_tag, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetTag (tag));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetTag (tag));
 			}
 			private static Delegate GetSetTag_Ljava_lang_String_Handler ()
 			{
